@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using NetworkMessage;
 namespace protocol.v2
 {
     /// <summary>
@@ -154,7 +153,7 @@ namespace protocol.v2
 		/// <param name="key">对应的消息码</param>
 		/// <param name="value">消息实例</param>
 		/// <param name="dest">protobuf序列化的写入流</param>
-        protected internal override void Serialize(int key, object value, global::ProtoBuf.ProtoWriter dest)
+        protected override void Serialize(int key, object value, global::ProtoBuf.ProtoWriter dest)
         {
             // The key selects the writer, and the cast must match the type registered under that
             // key. A mismatched value throws InvalidCastException instead of writing wrong bytes.
@@ -293,7 +292,7 @@ namespace protocol.v2
 		/// <param name="value">消息实例</param>
 		/// <param name="src">protobuf反序列化的读取流</param>
 		/// <returns>返回反序列化完成的消息实例</returns>
-        protected internal override object Deserialize(int key, object value, global::ProtoBuf.ProtoReader src)
+        protected override object Deserialize(int key, object value, global::ProtoBuf.ProtoReader src)
         {
             // The key selects the reader. The value is an existing instance to fill, or null when
             // there is none. The result is the object to use, because a reader may return a

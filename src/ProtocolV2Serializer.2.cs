@@ -135,7 +135,7 @@ namespace protocol.v2
 				bool flag = (num = obj.uid) != 0;
 				if (flag)
 				{
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 					global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 				}
 				// Fields kept from an earlier read are re-emitted after the known fields. A
@@ -201,10 +201,10 @@ namespace protocol.v2
 				int num;
 				// sex and age are written even when they are zero, unlike uid in CreateRoleAnswer.
 				// Each costs one header byte plus at least one value byte.
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(num = obj.sex, dest);
 				int num2;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(num2 = obj.age, dest);
 				string portrait;
 				bool flag2 = (portrait = obj.portrait) != null;
@@ -293,7 +293,7 @@ namespace protocol.v2
 				int num;
 				// The only field this message knows is number 2. Anything else that arrives, field
 				// 1 included, goes to extension data.
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(num = obj.state, dest);
 				global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, dest);
 			}
@@ -340,15 +340,15 @@ namespace protocol.v2
 					global::ProtoBuf.ProtoWriter.WriteString(name, dest);
 				}
 				bool flag2;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 				// A boolean travels as a varint of 0 or 1 and is always written, so false is sent
 				// explicitly.
 				global::ProtoBuf.ProtoWriter.WriteBoolean(flag2 = obj.isShow, dest);
 				int num;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(num = obj.roomType, dest);
 				int num2;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(num2 = obj.speakTime, dest);
 				global::System.Collections.Generic.List<int> jobs;
 				// jobs is written unpacked, with one field-5 header before every element. Null and
@@ -360,7 +360,7 @@ namespace protocol.v2
 					while (enumerator.MoveNext())
 					{
 						int current = enumerator.Current;
-						global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+						global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
 						global::ProtoBuf.ProtoWriter.WriteInt32(current, dest);
 					}
 				}
@@ -429,7 +429,7 @@ namespace protocol.v2
 									if (source.WireType == global::ProtoBuf.WireType.String)
 									{
 										global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-										while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+										while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
 										{
 											jobs.Add(source.ReadInt32());
 										}
@@ -473,7 +473,7 @@ namespace protocol.v2
 					global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.v2.CreateTeamAnswer), ((object) obj).GetType());
 				}
 				int num;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(num = obj.teamId, dest);
 				global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, dest);
 			}
@@ -545,13 +545,13 @@ namespace protocol.v2
 					global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.v2.DeleteFriendAnswer), ((object) obj).GetType());
 				}
 				int num;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 				// uid and state are always written here, zero included. The other uid messages
 				// differ: some skip zero (CreateRoleAnswer) and some do not (DeleteFriendRequest,
 				// DeleteFriendNotify).
 				global::ProtoBuf.ProtoWriter.WriteInt32(num = obj.uid, dest);
 				int num2;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(num2 = obj.state, dest);
 				global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, dest);
 			}
@@ -602,7 +602,7 @@ namespace protocol.v2
 					global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.v2.DeleteFriendNotify), ((object) obj).GetType());
 				}
 				int num;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(num = obj.uid, dest);
 				global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, dest);
 			}
@@ -642,7 +642,7 @@ namespace protocol.v2
 					global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.v2.DeleteFriendRequest), ((object) obj).GetType());
 				}
 				int num;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(num = obj.uid, dest);
 				global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, dest);
 			}
@@ -747,7 +747,7 @@ namespace protocol.v2
 					global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.v2.EndGameNotify), ((object) obj).GetType());
 				}
 				int num;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 				// win is always written, including 0.
 				global::ProtoBuf.ProtoWriter.WriteInt32(num = obj.win, dest);
 				global::System.Collections.Generic.List<global::protocol.v2.GamePlayer> players;
@@ -781,7 +781,7 @@ namespace protocol.v2
 					while (enumerator2.MoveNext())
 					{
 						int current = enumerator2.Current;
-						global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+						global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 						global::ProtoBuf.ProtoWriter.WriteInt32(current, dest);
 					}
 				}

@@ -14,7 +14,7 @@ namespace protocol.v2 {
 			// The state is written even when it is 0, which costs two bytes (08 00). A negative
 			// state, written as an Int32 varint, takes ten bytes plus the tag.
 			state = value.state;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(state, writer);
 			// Unknown fields kept from an earlier read are appended after the known ones, so a
 			// message passes through with fields this code does not know.
@@ -77,14 +77,14 @@ namespace protocol.v2 {
 				// Each seat gets its own header (tag byte 0x08). This is the unpacked encoding,
 				// which every reader of field 1 accepts.
 				foreach(int sit in sits) {
-					ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+					ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 					ProtoWriter.WriteInt32(sit, writer);
 				}
 			}
 
 			int uid;
 			uid = value.uid;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(uid, writer);
 			ProtoWriter.AppendExtensionData((IExtensible) value, writer);
 		}
@@ -119,7 +119,7 @@ namespace protocol.v2 {
 							// In the packed form, the sub-item bounds the block, so HasSubValue
 							// stops at its end rather than at the end of the message.
 							SubItemToken token = ProtoReader.StartSubItem(reader);
-							while(ProtoReader.HasSubValue(WireType.Varint, reader)) {
+							while(ProtoReader.HasSubValue(WireType.Variant, reader)) {
 								sits.Add(reader.ReadInt32());
 							}
 							ProtoReader.EndSubItem(token, reader);
@@ -322,7 +322,7 @@ namespace protocol.v2 {
 			// wire for the same value.
 			if(value.state != 0) /* has scalar value */ {
 				int state = value.state;
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(state, writer);
 			}
 
@@ -374,7 +374,7 @@ namespace protocol.v2 {
 			// uid given".
 			if(value.uid != 0) /* has scalar value */ {
 				int uid = value.uid;
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(uid, writer);
 			}
 
@@ -426,7 +426,7 @@ namespace protocol.v2 {
 			// written only when not null.
 			int uid;
 			uid = value.uid;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(uid, writer);
 			// A name that is null is omitted. An empty string is still written, as a field with
 			// length 0.
@@ -444,11 +444,11 @@ namespace protocol.v2 {
 
 			int level;
 			level = value.level;
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(level, writer);
 			int sex;
 			sex = value.sex;
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(sex, writer);
 			if(value.nowSid != null) {
 				string nowSid = value.nowSid;
@@ -581,65 +581,65 @@ namespace protocol.v2 {
 			// carries every field, two bytes each at the least.
 			int totalTimes;
 			totalTimes = value.totalTimes;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(totalTimes, writer);
 			int totalWinTimes;
 			totalWinTimes = value.totalWinTimes;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(totalWinTimes, writer);
 			int seerWinTimes;
 			seerWinTimes = value.seerWinTimes;
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(seerWinTimes, writer);
 			int seerFailTimes;
 			seerFailTimes = value.seerFailTimes;
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(seerFailTimes, writer);
 			int wereWolfWinTimes;
 			wereWolfWinTimes = value.wereWolfWinTimes;
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(wereWolfWinTimes, writer);
 			int wereWolfFailTimes;
 			wereWolfFailTimes = value.wereWolfFailTimes;
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(wereWolfFailTimes, writer);
 			int hunterWinTimes;
 			hunterWinTimes = value.hunterWinTimes;
-			ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(hunterWinTimes, writer);
 			int hunterFailTimes;
 			hunterFailTimes = value.hunterFailTimes;
-			ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(hunterFailTimes, writer);
 			int sorceressWinTimes;
 			sorceressWinTimes = value.sorceressWinTimes;
-			ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(sorceressWinTimes, writer);
 			int sorceressFailTimes;
 			sorceressFailTimes = value.sorceressFailTimes;
-			ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(sorceressFailTimes, writer);
 			int idiotWinTimes;
 			idiotWinTimes = value.idiotWinTimes;
-			ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(idiotWinTimes, writer);
 			int idiotFailTimes;
 			idiotFailTimes = value.idiotFailTimes;
-			ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(idiotFailTimes, writer);
 			int civilianWinTimes;
 			civilianWinTimes = value.civilianWinTimes;
-			ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(civilianWinTimes, writer);
 			int civilianFailTimes;
 			civilianFailTimes = value.civilianFailTimes;
-			ProtoWriter.WriteFieldHeader(15, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(civilianFailTimes, writer);
 			// Field 16 is the first number whose tag needs two bytes: (16 << 3) | 0 = 128, encoded
 			// as 80 01. Fields 1 to 15 fit in one tag byte.
 			int age;
 			age = value.age;
-			ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(age, writer);
 			// The tag for field 17 as a string is (17 << 3) | 2 = 138, which encodes as 8A 01.
 			if(value.pictures != null) {
@@ -896,22 +896,22 @@ namespace protocol.v2 {
 
 			int uid;
 			uid = value.uid;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(uid, writer);
 			// The boolean goes out as a varint 0 or 1 under field 2, and it is written even when
 			// false.
 			bool isDead;
 			isDead = value.isDead;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(isDead, writer);
 			// deadReason and job are always written. A negative value takes ten varint bytes.
 			int deadReason;
 			deadReason = value.deadReason;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(deadReason, writer);
 			int job;
 			job = value.job;
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(job, writer);
 			ProtoWriter.AppendExtensionData((IExtensible) value, writer);
 		}

@@ -142,7 +142,7 @@ namespace protocol.v2
             int state = instance.state;
             // state is always written, even when it is 0. The message is therefore never empty,
             // and a zero state still reaches the peer. A negative Int32 varint takes 10 bytes.
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, source);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, source);
             ProtoWriter.WriteInt32(state, source);
             ProtoWriter.AppendExtensionData(instance, source);
         }
@@ -256,10 +256,10 @@ namespace protocol.v2
                 ThrowUnexpectedSubtype(typeof(ChangeProcessTimeNofify), instance.GetType());
             }
             int countdown = instance.countdown;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, source);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, source);
             ProtoWriter.WriteInt32(countdown, source);
             int type = instance.type;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, source);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, source);
             ProtoWriter.WriteInt32(type, source);
             ProtoWriter.AppendExtensionData(instance, source);
         }
@@ -321,10 +321,10 @@ namespace protocol.v2
                 ThrowUnexpectedSubtype(typeof(ChangeReadyNotify), instance.GetType());
             }
             int roleId = instance.roleId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, source);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, source);
             ProtoWriter.WriteInt32(roleId, source);
             int readyState = instance.readyState;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, source);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, source);
             ProtoWriter.WriteInt32(readyState, source);
             ProtoWriter.AppendExtensionData(instance, source);
         }
@@ -386,7 +386,7 @@ namespace protocol.v2
                 ThrowUnexpectedSubtype(typeof(ChangeReadyRequest), instance.GetType());
             }
             int readyState = instance.readyState;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, source);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, source);
             ProtoWriter.WriteInt32(readyState, source);
             ProtoWriter.AppendExtensionData(instance, source);
         }
@@ -499,7 +499,7 @@ namespace protocol.v2
         {
             // The header for field 1 is written before the value is chosen. Every branch must
             // write exactly one Int32 to complete it.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, source);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, source);
             if (instance == CommandID.CS_USER_LOGIN)
             {
                 ProtoWriter.WriteInt32(0, source);
