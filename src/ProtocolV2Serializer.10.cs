@@ -48,6 +48,7 @@ namespace protocol.v2 {
                         if (list == null)
                         {
                             list = new List<IntIntME>();
+                            obj.standList = list;
                         }
                         // Remember the field number so the loop below keeps consuming adjacent
                         // entries of field 4 without going back through the outer switch.
@@ -628,6 +629,7 @@ namespace protocol.v2 {
                         if (list == null)
                         {
                             list = new List<IntIntME>();
+                            obj.voteList = list;
                         }
                         int fieldNumber = reader.FieldNumber;
                         do

@@ -421,6 +421,7 @@ namespace protocol.v2
 									if (jobs == null)
 									{
 										jobs = new global::System.Collections.Generic.List<int>();
+										obj.jobs = jobs;
 									}
 									// Both encodings of a repeated int are accepted.
 									// WireType.String means a packed block: one length prefix
@@ -722,6 +723,7 @@ namespace protocol.v2
 						if (macros == null)
 						{
 							macros = new global::System.Collections.Generic.List<string>();
+							obj.macros = macros;
 						}
 						// As with jobs, the header for the first string was consumed by the loop
 						// above, and TryReadFieldHeader(1) gathers the consecutive entries that

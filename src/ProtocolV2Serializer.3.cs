@@ -41,6 +41,7 @@ namespace protocol.v2 {
                         List<protocol.v2.GamePlayer> players = instance.players;
                         if ((null == players)) {
                             players = new List<protocol.v2.GamePlayer>();
+                            instance.players = players;
                         }
                         value = reader.FieldNumber;
                         // Repeated message entries come as consecutive headers with the same field
@@ -71,6 +72,7 @@ namespace protocol.v2 {
                             List<int> winPlayers = instance.winPlayers;
                             if ((null == winPlayers)) {
                                 winPlayers = new List<int>();
+                                instance.winPlayers = winPlayers;
                             }
                             // Repeated integers may arrive either unpacked, as one varint per
                             // field header, or packed, as a single length-delimited block; a
@@ -310,6 +312,7 @@ namespace protocol.v2 {
                     List<protocol.v2.IntIntME> sitMap = instance.sitMap;
                     if ((null == sitMap)) {
                         sitMap = new List<protocol.v2.IntIntME>();
+                        instance.sitMap = sitMap;
                     }
                     int fieldNumber = reader.FieldNumber;
                     // Consecutive seat map entries with field number 1 are drained in one loop; a
@@ -746,6 +749,7 @@ namespace protocol.v2 {
                         List<int> sits = instance.sits;
                         if ((null == sits)) {
                             sits = new List<int>();
+                            instance.sits = sits;
                         }
                         // Same two-way handling as the win list: varint headers mean one value per
                         // header, while a String wire type means a packed block of varints.

@@ -101,7 +101,7 @@ namespace protocol.v2 {
 						}
 
 						List<int> sits = value.sits;
-						if(sits == null) sits = new List<int>();
+						if(sits == null) value.sits = sits = new List<int>();
 						int fieldNumber;
 						// A sender may encode the seats packed, as one length-delimited block, or
 						// as repeated varint fields, so both forms are accepted. For example,
@@ -221,7 +221,7 @@ namespace protocol.v2 {
 						}
 
 						List<FriendData> friends = value.friends;
-						if(friends == null) friends = new List<FriendData>();
+						if(friends == null) value.friends = friends = new List<FriendData>();
 						int fieldNumber = reader.FieldNumber;
 						// Every element is read from a null start, so each entry becomes a fresh
 						// FriendData. This holds even when entries repeat.

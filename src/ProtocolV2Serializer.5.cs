@@ -53,6 +53,7 @@ namespace protocol.v2 {
                         List<FriendData> friends = value.friends;
                         if ((friends == null)) {
                             friends = new System.Collections.Generic.List<FriendData>();
+                            value.friends = friends;
                         }
                         // The field number is captured so the loop below keeps reading only
                         // adjacent entries of this same field.
@@ -255,6 +256,7 @@ namespace protocol.v2 {
                         List<FriendData> friends = value.friends;
                         if ((friends == null)) {
                             friends = new System.Collections.Generic.List<FriendData>();
+                            value.friends = friends;
                         }
                         int fieldNumber = reader.FieldNumber;
                         // This drains adjacent field-1 entries, as in GetApplyFriendsAnswer.
@@ -482,6 +484,7 @@ namespace protocol.v2 {
                         List<RankItem> rankItems = value.rankItems;
                         if ((rankItems == null)) {
                             rankItems = new System.Collections.Generic.List<RankItem>();
+                            value.rankItems = rankItems;
                         }
                         // Adjacent field-2 entries are read in one pass; a type field between them
                         // sends the reader back through the switch.

@@ -487,6 +487,7 @@ namespace protocol.v2
                     if (sits == null)
                     {
                         sits = new List<int>();
+                        a.sits = sits;
                     }
                     // The repeated field is accepted in both encodings. One encoding has a single
                     // length-delimited block (WireType.String) of packed varints. The other has a
@@ -530,6 +531,7 @@ namespace protocol.v2
                     if (players == null)
                     {
                         players = new List<SynopsisPlayerInfo>();
+                        a.players = players;
                     }
                     // Each element is its own length-delimited entry with field number 3. Runs of
                     // adjacent entries are read in this loop, as with the unpacked ints.
@@ -621,6 +623,7 @@ namespace protocol.v2
                     if (sits == null)
                     {
                         sits = new List<int>();
+                        a.sits = sits;
                     }
                     if (b.WireType != WireType.String)
                     {

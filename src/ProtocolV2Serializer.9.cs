@@ -497,9 +497,9 @@ namespace protocol.v2
 						instance = created;
 					}
 					List<IntIntME> existing = instance.sitState;
-					// An existing sitState list gets the new entries appended. A fresh list is not
-					// assigned back, so entries read into a null field are dropped.
-					List<IntIntME> list = existing ?? new List<IntIntME>();
+					// An existing sitState list gets the new entries appended. On null a fresh list
+					// is made and stored on the instance.
+					List<IntIntME> list = existing ?? (instance.sitState = new List<IntIntME>());
 					// The field number is captured here so the loop only continues while the
 					// following headers repeat this field.
 					int listField = source.FieldNumber;
@@ -627,9 +627,8 @@ namespace protocol.v2
 							List<RemotePlayerInfo> existing = instance.roles;
 							// When roles already holds a list, entries are appended to it, so
 							// reading into a reused RoomInfo accumulates players across messages.
-							// A list created here on null is only a local and is never assigned
-							// back to instance.roles in the shown code.
-							List<RemotePlayerInfo> list = existing ?? new List<RemotePlayerInfo>();
+							// On null a new list is made and stored in instance.roles.
+							List<RemotePlayerInfo> list = existing ?? (instance.roles = new List<RemotePlayerInfo>());
 							int listField = source.FieldNumber;
 							do
 							{
@@ -655,8 +654,8 @@ namespace protocol.v2
 						}
 						List<IntIntME> existing = instance.sitMap;
 						// Same rule as roles: an existing sitMap receives the appended entries,
-						// while a fresh list made on null is not stored on the instance.
-						List<IntIntME> list = existing ?? new List<IntIntME>();
+						// and a fresh list made on null is stored on the instance.
+						List<IntIntME> list = existing ?? (instance.sitMap = new List<IntIntME>());
 						int listField = source.FieldNumber;
 						do
 						{
@@ -896,7 +895,7 @@ namespace protocol.v2
 					List<ServerInfo> existing = instance.serverList;
 					// Reusing an existing serverList appends to it, so passing a populated
 					// ServerListAnswer in yields old plus new servers.
-					List<ServerInfo> list = existing ?? new List<ServerInfo>();
+					List<ServerInfo> list = existing ?? (instance.serverList = new List<ServerInfo>());
 					int listField = source.FieldNumber;
 					do
 					{
@@ -1042,8 +1041,8 @@ namespace protocol.v2
 					}
 					List<int> existing = instance.deadUser;
 					// deadUser follows the same append-into-existing rule, and a newly created
-					// list is not written back to the instance.
-					List<int> list = existing ?? new List<int>();
+					// list is stored on the instance.
+					List<int> list = existing ?? (instance.deadUser = new List<int>());
 					// Repeated int32 may arrive either unpacked (one varint per field header) or
 					// packed (one length-delimited block). Both forms are accepted, although Write
 					// always emits the unpacked form.

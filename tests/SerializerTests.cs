@@ -94,6 +94,11 @@ public class SerializerTests
                 var read = Model.Deserialize(new MemoryStream(bytes), null, type);
                 AssertSame(written, read, type.Name);
                 Assert.Equal(bytes, Write(read));
+                if (type.IsEnum) continue;
+                // Read again into a passed instance whose lists are null: the lists read must be stored on it.
+                var blank = Activator.CreateInstance(type);
+                foreach (var field in type.GetFields().Where(f => f.FieldType.IsGenericType)) field.SetValue(blank, null);
+                AssertSame(written, Model.Deserialize(new MemoryStream(bytes), blank, type), type.Name + " (null lists)");
             }
             catch (Exception e) { failures.Add(type.Name + ": " + e.Message); }
         }
