@@ -26,8 +26,9 @@ namespace protocol.v2
             knownTypes.Add(typeof(AddFriendNotify), 1);
             knownTypes.Add(typeof(AddFriendRequest), 2);
             knownTypes.Add(typeof(AlertNotify), 3);
-            // AlertType, AttribType and CommandID are read through the helpers _4, _5 and _18
-            // instead of a direct cast. Deserialize passes them a value that may be null.
+            // AlertType, AttribType and CommandID are read through the helpers ReadAlertType,
+            // ReadAttribType and ReadCommandID instead of a direct cast. Deserialize passes them a
+            // value that may be null.
             knownTypes.Add(typeof(AlertType), 4);
             knownTypes.Add(typeof(AttribType), 5);
             knownTypes.Add(typeof(BaseRoomInfo), 6);
@@ -43,7 +44,7 @@ namespace protocol.v2
             knownTypes.Add(typeof(ChangeReadyRequest), 16);
             knownTypes.Add(typeof(ClientSettingSaveRequest), 17);
             // CommandID is mapped like any message type. Its case 18 in Deserialize goes through
-            // _18 rather than a direct cast.
+            // ReadCommandID rather than a direct cast.
             knownTypes.Add(typeof(CommandID), 18);
             knownTypes.Add(typeof(CreateRoleAnswer), 19);
             knownTypes.Add(typeof(CreateRoleRequest), 20);
@@ -307,8 +308,8 @@ namespace protocol.v2
                 case 3: return Read((AlertNotify)value, src);
                 // Keys 4, 5 and 18 are value types. Casting a null object to them would throw, so
                 // the helpers replace null with the type's default before reading.
-                case 4: return _4(value, src);
-                case 5: return _5(value, src);
+                case 4: return ReadAlertType(value, src);
+                case 5: return ReadAttribType(value, src);
                 case 6: return Read((BaseRoomInfo)value, src);
                 case 7: return Read((BeginGameNotify)value, src);
                 case 8: return Read((changeHeadUrlAnswer)value, src);
@@ -321,7 +322,7 @@ namespace protocol.v2
                 case 15: return Read((ChangeReadyNotify)value, src);
                 case 16: return Read((ChangeReadyRequest)value, src);
                 case 17: return Read((ClientSettingSaveRequest)value, src);
-                case 18: return _18(value, src);
+                case 18: return ReadCommandID(value, src);
                 case 19: return Read((CreateRoleAnswer)value, src);
                 case 20: return Read((CreateRoleRequest)value, src);
                 case 21: return Read((CreateRoomAnswer)value, src);
@@ -428,7 +429,7 @@ namespace protocol.v2
         /// Reads an AlertType. When there is no existing value, it starts from default(AlertType),
         /// the zero value, because (AlertType)null would throw NullReferenceException on unboxing.
         /// </summary>
-        internal static object _4(object value, global::ProtoBuf.ProtoReader src)
+        internal static object ReadAlertType(object value, global::ProtoBuf.ProtoReader src)
 		{
 			// Both branches call the same Read overload. Only the starting value differs, either
 			// zero or the unboxed existing value.
@@ -436,17 +437,17 @@ namespace protocol.v2
 		}
         /// <summary>
         /// Reads an AttribType, starting from default(AttribType) when value is null, for the same
-        /// unboxing reason as _4.
+        /// unboxing reason as ReadAlertType.
         /// </summary>
-        internal static object _5(object value, global::ProtoBuf.ProtoReader src)
+        internal static object ReadAttribType(object value, global::ProtoBuf.ProtoReader src)
 		{
 			return value == null ? Read(default(AttribType), src) : Read((AttribType)value, src);
 		}
         /// <summary>
         /// Reads a CommandID, starting from default(CommandID) when value is null, for the same
-        /// unboxing reason as _4.
+        /// unboxing reason as ReadAlertType.
         /// </summary>
-        internal static object _18(object value, global::ProtoBuf.ProtoReader src)
+        internal static object ReadCommandID(object value, global::ProtoBuf.ProtoReader src)
 		{
 			// A non-null value must be a boxed CommandID. Any other boxed type throws
 			// InvalidCastException here.
