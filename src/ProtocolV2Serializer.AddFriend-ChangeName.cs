@@ -53,7 +53,7 @@ namespace protocol.v2 {
             // Unknown field numbers are copied into this instance's extension data instead of
             // being skipped. That lets a message from a peer with extra fields pass through and be
             // re-sent intact by AppendExtensionData.
-            reader.AppendExtensionData((IExtensible)instance);
+            reader.AppendExtensionData(instance);
             break;
           }
         }
@@ -111,7 +111,7 @@ namespace protocol.v2 {
               ProtoReader.NoteObject(newP, reader);
               instance = newP;
             }
-            reader.AppendExtensionData((IExtensible)instance);
+            reader.AppendExtensionData(instance);
             break;
           }
         }
@@ -154,7 +154,7 @@ namespace protocol.v2 {
               ProtoReader.NoteObject(newP, reader);
               instance = newP;
             }
-            reader.AppendExtensionData((IExtensible)instance);
+            reader.AppendExtensionData(instance);
             break;
           }
         }
@@ -313,7 +313,7 @@ namespace protocol.v2 {
               ProtoReader.NoteObject(newP, reader);
               instance = newP;
             }
-            reader.AppendExtensionData((IExtensible)instance);
+            reader.AppendExtensionData(instance);
             break;
           }
         }
@@ -679,7 +679,7 @@ namespace protocol.v2 {
               ProtoReader.NoteObject(newP, reader);
               instance = newP;
             }
-            reader.AppendExtensionData((IExtensible)instance);
+            reader.AppendExtensionData(instance);
             break;
           }
         }
@@ -710,7 +710,7 @@ namespace protocol.v2 {
               ProtoReader.NoteObject(newP, reader);
               instance = newP;
             }
-            reader.AppendExtensionData((IExtensible)instance);
+            reader.AppendExtensionData(instance);
             break;
           }
         }
@@ -753,7 +753,7 @@ namespace protocol.v2 {
               ProtoReader.NoteObject(newP, reader);
               instance = newP;
             }
-            reader.AppendExtensionData((IExtensible)instance);
+            reader.AppendExtensionData(instance);
             break;
           }
         }
@@ -799,7 +799,7 @@ namespace protocol.v2 {
               ProtoReader.NoteObject(newP, reader);
               instance = newP;
             }
-            reader.AppendExtensionData((IExtensible)instance);
+            reader.AppendExtensionData(instance);
             break;
           }
         }

@@ -124,9 +124,9 @@ namespace protocol.v2
 				// Only the exact type is accepted, and a subclass throws. This writer knows only
 				// this type's fields, so a subclass's extra members would otherwise be dropped
 				// without notice.
-				if (((object) obj).GetType() != typeof(global::protocol.v2.CreateRoleAnswer))
+				if (obj.GetType() != typeof(global::protocol.v2.CreateRoleAnswer))
 				{
-					global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.v2.CreateRoleAnswer), ((object) obj).GetType());
+					global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.v2.CreateRoleAnswer), obj.GetType());
 				}
 				int num;
 				// The property is read once into a local, and that local is both tested and
@@ -141,7 +141,7 @@ namespace protocol.v2
 				// Fields kept from an earlier read are re-emitted after the known fields. A
 				// message can then pass through this code without losing fields that a newer peer
 				// added.
-				global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, dest);
+				global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 			}
 			
 			/// <summary>
@@ -163,7 +163,7 @@ namespace protocol.v2
 						}
 						// An unrecognised field number is copied into extension data rather than
 						// skipped, so Write can send it on unchanged.
-						source.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+						source.AppendExtensionData(obj);
 					}
 					else
 					{
@@ -184,9 +184,9 @@ namespace protocol.v2
 			}
 			private static void Write(global::protocol.v2.CreateRoleRequest obj, global::ProtoBuf.ProtoWriter dest)
 			{
-				if (((object) obj).GetType() != typeof(global::protocol.v2.CreateRoleRequest))
+				if (obj.GetType() != typeof(global::protocol.v2.CreateRoleRequest))
 				{
-					global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.v2.CreateRoleRequest), ((object) obj).GetType());
+					global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.v2.CreateRoleRequest), obj.GetType());
 				}
 				string name;
 				// A null name writes nothing, but an empty string is written as a zero-length
@@ -213,7 +213,7 @@ namespace protocol.v2
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
 					global::ProtoBuf.ProtoWriter.WriteString(portrait, dest);
 				}
-				global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, dest);
+				global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 			}
 			
 			private static global::protocol.v2.CreateRoleRequest Read(global::protocol.v2.CreateRoleRequest obj, global::ProtoBuf.ProtoReader source)
@@ -274,7 +274,7 @@ namespace protocol.v2
 								global::ProtoBuf.ProtoReader.NoteObject(obj = new global::protocol.v2.CreateRoleRequest(), source);
 							}
 							
-									source.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+									source.AppendExtensionData(obj);
 									break;
 					}
 				}
@@ -286,16 +286,16 @@ namespace protocol.v2
 			}
 			private static void Write(global::protocol.v2.CreateRoomAnswer obj, global::ProtoBuf.ProtoWriter dest)
 			{
-				if (((object) obj).GetType() != typeof(global::protocol.v2.CreateRoomAnswer))
+				if (obj.GetType() != typeof(global::protocol.v2.CreateRoomAnswer))
 				{
-					global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.v2.CreateRoomAnswer), ((object) obj).GetType());
+					global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.v2.CreateRoomAnswer), obj.GetType());
 				}
 				int num;
 				// The only field this message knows is number 2. Anything else that arrives, field
 				// 1 included, goes to extension data.
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(num = obj.state, dest);
-				global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, dest);
+				global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 			}
 			
 			private static global::protocol.v2.CreateRoomAnswer Read(global::protocol.v2.CreateRoomAnswer obj, global::ProtoBuf.ProtoReader source)
@@ -309,7 +309,7 @@ namespace protocol.v2
 						{
 							global::ProtoBuf.ProtoReader.NoteObject(obj = new global::protocol.v2.CreateRoomAnswer(), source);
 						}
-						source.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+						source.AppendExtensionData(obj);
 					}
 					else
 					{
@@ -328,9 +328,9 @@ namespace protocol.v2
 			}
 			private static void Write(global::protocol.v2.CreateRoomRequest obj, global::ProtoBuf.ProtoWriter dest)
 			{
-				if (((object) obj).GetType() != typeof(global::protocol.v2.CreateRoomRequest))
+				if (obj.GetType() != typeof(global::protocol.v2.CreateRoomRequest))
 				{
-					global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.v2.CreateRoomRequest), ((object) obj).GetType());
+					global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.v2.CreateRoomRequest), obj.GetType());
 				}
 				string name;
 				bool flag = (name = obj.name) != null;
@@ -364,7 +364,7 @@ namespace protocol.v2
 						global::ProtoBuf.ProtoWriter.WriteInt32(current, dest);
 					}
 				}
-				global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, dest);
+				global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 			}
 			
 			private static global::protocol.v2.CreateRoomRequest Read(global::protocol.v2.CreateRoomRequest obj, global::ProtoBuf.ProtoReader source)
@@ -457,7 +457,7 @@ namespace protocol.v2
 								global::ProtoBuf.ProtoReader.NoteObject(obj = new global::protocol.v2.CreateRoomRequest(), source);
 							}
 							
-									source.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+									source.AppendExtensionData(obj);
 									break;
 					}
 				}
@@ -469,14 +469,14 @@ namespace protocol.v2
 			}
 			private static void Write(global::protocol.v2.CreateTeamAnswer obj, global::ProtoBuf.ProtoWriter dest)
 			{
-				if (((object) obj).GetType() != typeof(global::protocol.v2.CreateTeamAnswer))
+				if (obj.GetType() != typeof(global::protocol.v2.CreateTeamAnswer))
 				{
-					global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.v2.CreateTeamAnswer), ((object) obj).GetType());
+					global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.v2.CreateTeamAnswer), obj.GetType());
 				}
 				int num;
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(num = obj.teamId, dest);
-				global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, dest);
+				global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 			}
 			
 			private static global::protocol.v2.CreateTeamAnswer Read(global::protocol.v2.CreateTeamAnswer obj, global::ProtoBuf.ProtoReader source)
@@ -490,7 +490,7 @@ namespace protocol.v2
 						{
 							global::ProtoBuf.ProtoReader.NoteObject(obj = new global::protocol.v2.CreateTeamAnswer(), source);
 						}
-						source.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+						source.AppendExtensionData(obj);
 					}
 					else
 					{
@@ -509,13 +509,13 @@ namespace protocol.v2
 			}
 			private static void Write(global::protocol.v2.CreateTeamRequest obj, global::ProtoBuf.ProtoWriter dest)
 			{
-				if (((object) obj).GetType() != typeof(global::protocol.v2.CreateTeamRequest))
+				if (obj.GetType() != typeof(global::protocol.v2.CreateTeamRequest))
 				{
-					global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.v2.CreateTeamRequest), ((object) obj).GetType());
+					global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.v2.CreateTeamRequest), obj.GetType());
 				}
 				// This message has no known fields, so a request with no kept extension data
 				// writes zero bytes.
-				global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, dest);
+				global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 			}
 			
 			/// <summary>
@@ -531,7 +531,7 @@ namespace protocol.v2
 					{
 						global::ProtoBuf.ProtoReader.NoteObject(obj = new global::protocol.v2.CreateTeamRequest(), source);
 					}
-					source.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+					source.AppendExtensionData(obj);
 				}
 				if (obj == null)
 				{
@@ -541,9 +541,9 @@ namespace protocol.v2
 			}
 			private static void Write(global::protocol.v2.DeleteFriendAnswer obj, global::ProtoBuf.ProtoWriter dest)
 			{
-				if (((object) obj).GetType() != typeof(global::protocol.v2.DeleteFriendAnswer))
+				if (obj.GetType() != typeof(global::protocol.v2.DeleteFriendAnswer))
 				{
-					global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.v2.DeleteFriendAnswer), ((object) obj).GetType());
+					global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.v2.DeleteFriendAnswer), obj.GetType());
 				}
 				int num;
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -554,7 +554,7 @@ namespace protocol.v2
 				int num2;
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(num2 = obj.state, dest);
-				global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, dest);
+				global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 			}
 			
 			private static global::protocol.v2.DeleteFriendAnswer Read(global::protocol.v2.DeleteFriendAnswer obj, global::ProtoBuf.ProtoReader source)
@@ -586,7 +586,7 @@ namespace protocol.v2
 								global::ProtoBuf.ProtoReader.NoteObject(obj = new global::protocol.v2.DeleteFriendAnswer(), source);
 							}
 							
-									source.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+									source.AppendExtensionData(obj);
 									break;
 					}
 				}
@@ -598,14 +598,14 @@ namespace protocol.v2
 			}
 			private static void Write(global::protocol.v2.DeleteFriendNotify obj, global::ProtoBuf.ProtoWriter dest)
 			{
-				if (((object) obj).GetType() != typeof(global::protocol.v2.DeleteFriendNotify))
+				if (obj.GetType() != typeof(global::protocol.v2.DeleteFriendNotify))
 				{
-					global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.v2.DeleteFriendNotify), ((object) obj).GetType());
+					global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.v2.DeleteFriendNotify), obj.GetType());
 				}
 				int num;
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(num = obj.uid, dest);
-				global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, dest);
+				global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 			}
 			
 			private static global::protocol.v2.DeleteFriendNotify Read(global::protocol.v2.DeleteFriendNotify obj, global::ProtoBuf.ProtoReader source)
@@ -619,7 +619,7 @@ namespace protocol.v2
 						{
 							global::ProtoBuf.ProtoReader.NoteObject(obj = new global::protocol.v2.DeleteFriendNotify(), source);
 						}
-						source.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+						source.AppendExtensionData(obj);
 					}
 					else
 					{
@@ -638,14 +638,14 @@ namespace protocol.v2
 			}
 			private static void Write(global::protocol.v2.DeleteFriendRequest obj, global::ProtoBuf.ProtoWriter dest)
 			{
-				if (((object) obj).GetType() != typeof(global::protocol.v2.DeleteFriendRequest))
+				if (obj.GetType() != typeof(global::protocol.v2.DeleteFriendRequest))
 				{
-					global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.v2.DeleteFriendRequest), ((object) obj).GetType());
+					global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.v2.DeleteFriendRequest), obj.GetType());
 				}
 				int num;
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(num = obj.uid, dest);
-				global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, dest);
+				global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 			}
 			
 			private static global::protocol.v2.DeleteFriendRequest Read(global::protocol.v2.DeleteFriendRequest obj, global::ProtoBuf.ProtoReader source)
@@ -659,7 +659,7 @@ namespace protocol.v2
 						{
 							global::ProtoBuf.ProtoReader.NoteObject(obj = new global::protocol.v2.DeleteFriendRequest(), source);
 						}
-						source.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+						source.AppendExtensionData(obj);
 					}
 					else
 					{
@@ -678,9 +678,9 @@ namespace protocol.v2
 			}
 			private static void Write(global::protocol.v2.DoClientMacrosNotify obj, global::ProtoBuf.ProtoWriter dest)
 			{
-				if (((object) obj).GetType() != typeof(global::protocol.v2.DoClientMacrosNotify))
+				if (obj.GetType() != typeof(global::protocol.v2.DoClientMacrosNotify))
 				{
-					global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.v2.DoClientMacrosNotify), ((object) obj).GetType());
+					global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.v2.DoClientMacrosNotify), obj.GetType());
 				}
 				global::System.Collections.Generic.List<string> macros;
 				bool flag = (macros = obj.macros) != null;
@@ -696,7 +696,7 @@ namespace protocol.v2
 						global::ProtoBuf.ProtoWriter.WriteString(current, dest);
 					}
 				}
-				global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, dest);
+				global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 			}
 			
 			private static global::protocol.v2.DoClientMacrosNotify Read(global::protocol.v2.DoClientMacrosNotify obj, global::ProtoBuf.ProtoReader source)
@@ -710,7 +710,7 @@ namespace protocol.v2
 						{
 							global::ProtoBuf.ProtoReader.NoteObject(obj = new global::protocol.v2.DoClientMacrosNotify(), source);
 						}
-						source.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+						source.AppendExtensionData(obj);
 					}
 					else
 					{
@@ -744,9 +744,9 @@ namespace protocol.v2
 			}
 			private static void Write(global::protocol.v2.EndGameNotify obj, global::ProtoBuf.ProtoWriter dest)
 			{
-				if (((object) obj).GetType() != typeof(global::protocol.v2.EndGameNotify))
+				if (obj.GetType() != typeof(global::protocol.v2.EndGameNotify))
 				{
-					global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.v2.EndGameNotify), ((object) obj).GetType());
+					global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.v2.EndGameNotify), obj.GetType());
 				}
 				int num;
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -789,7 +789,7 @@ namespace protocol.v2
 				}
 				// Extension data is written last, after all known fields, so kept unknown fields
 				// always follow the ones this type defines.
-				global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, dest);
+				global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 			}
 			
 	}

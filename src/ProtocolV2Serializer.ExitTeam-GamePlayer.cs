@@ -18,7 +18,7 @@ namespace protocol.v2 {
 			ProtoWriter.WriteInt32(state, writer);
 			// Unknown fields kept from an earlier read are appended after the known ones, so a
 			// message passes through with fields this code does not know.
-			ProtoWriter.AppendExtensionData((IExtensible) value, writer);
+			ProtoWriter.AppendExtensionData(value, writer);
 		}
 
 		private static ExitTeamAnswer Read(ExitTeamAnswer value, ProtoReader reader) {
@@ -52,7 +52,7 @@ namespace protocol.v2 {
 
 						// Unrecognised field numbers are stored as extension data instead of being
 						// skipped, so the Write side can emit them again.
-						reader.AppendExtensionData((IExtensible) value);
+						reader.AppendExtensionData(value);
 						continue;
 					}
 				}
@@ -86,7 +86,7 @@ namespace protocol.v2 {
 			uid = value.uid;
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(uid, writer);
-			ProtoWriter.AppendExtensionData((IExtensible) value, writer);
+			ProtoWriter.AppendExtensionData(value, writer);
 		}
 
 		private static ExitTeamNotify Read(ExitTeamNotify value, ProtoReader reader) {
@@ -147,7 +147,7 @@ namespace protocol.v2 {
 							value = created;
 						}
 
-						reader.AppendExtensionData((IExtensible) value);
+						reader.AppendExtensionData(value);
 						continue;
 					}
 				}
@@ -165,7 +165,7 @@ namespace protocol.v2 {
 
 			// This message has no known fields. Anything present on the wire is kept only as
 			// extension data.
-			ProtoWriter.AppendExtensionData((IExtensible) value, writer);
+			ProtoWriter.AppendExtensionData(value, writer);
 		}
 
 		private static ExitTeamRequest Read(ExitTeamRequest value, ProtoReader reader) {
@@ -179,7 +179,7 @@ namespace protocol.v2 {
 						value = created;
 					}
 
-					reader.AppendExtensionData((IExtensible) value);
+					reader.AppendExtensionData(value);
 					continue;
 				}
 			}
@@ -206,7 +206,7 @@ namespace protocol.v2 {
 				}
 			}
 
-			ProtoWriter.AppendExtensionData((IExtensible) value, writer);
+			ProtoWriter.AppendExtensionData(value, writer);
 		}
 
 		private static FindFriendByNameAnswer Read(FindFriendByNameAnswer value, ProtoReader reader) {
@@ -245,7 +245,7 @@ namespace protocol.v2 {
 							value = created;
 						}
 
-						reader.AppendExtensionData((IExtensible) value);
+						reader.AppendExtensionData(value);
 						continue;
 					}
 				}
@@ -269,7 +269,7 @@ namespace protocol.v2 {
 				ProtoWriter.WriteString(name, writer);
 			}
 
-			ProtoWriter.AppendExtensionData((IExtensible) value, writer);
+			ProtoWriter.AppendExtensionData(value, writer);
 		}
 
 		private static FindFriendByNameRequest Read(FindFriendByNameRequest value, ProtoReader reader) {
@@ -301,7 +301,7 @@ namespace protocol.v2 {
 							value = created;
 						}
 
-						reader.AppendExtensionData((IExtensible) value);
+						reader.AppendExtensionData(value);
 						continue;
 					}
 				}
@@ -326,7 +326,7 @@ namespace protocol.v2 {
 				ProtoWriter.WriteInt32(state, writer);
 			}
 
-			ProtoWriter.AppendExtensionData((IExtensible) value, writer);
+			ProtoWriter.AppendExtensionData(value, writer);
 		}
 
 		private static FollowFriendAnswer Read(FollowFriendAnswer value, ProtoReader reader) {
@@ -354,7 +354,7 @@ namespace protocol.v2 {
 							value = created;
 						}
 
-						reader.AppendExtensionData((IExtensible) value);
+						reader.AppendExtensionData(value);
 						continue;
 					}
 				}
@@ -378,7 +378,7 @@ namespace protocol.v2 {
 				ProtoWriter.WriteInt32(uid, writer);
 			}
 
-			ProtoWriter.AppendExtensionData((IExtensible) value, writer);
+			ProtoWriter.AppendExtensionData(value, writer);
 		}
 
 		private static FollowFriendRequest Read(FollowFriendRequest value, ProtoReader reader) {
@@ -406,7 +406,7 @@ namespace protocol.v2 {
 							value = created;
 						}
 
-						reader.AppendExtensionData((IExtensible) value);
+						reader.AppendExtensionData(value);
 						continue;
 					}
 				}
@@ -456,7 +456,7 @@ namespace protocol.v2 {
 				ProtoWriter.WriteString(nowSid, writer);
 			}
 
-			ProtoWriter.AppendExtensionData((IExtensible) value, writer);
+			ProtoWriter.AppendExtensionData(value, writer);
 		}
 
 		private static FriendData Read(FriendData value, ProtoReader reader) {
@@ -551,7 +551,7 @@ namespace protocol.v2 {
 							value = created;
 						}
 
-						reader.AppendExtensionData((IExtensible) value);
+						reader.AppendExtensionData(value);
 						continue;
 					}
 				}
@@ -648,7 +648,7 @@ namespace protocol.v2 {
 				ProtoWriter.WriteString(pictures, writer);
 			}
 
-			ProtoWriter.AppendExtensionData((IExtensible) value, writer);
+			ProtoWriter.AppendExtensionData(value, writer);
 		}
 
 		private static FriendInfoData Read(FriendInfoData value, ProtoReader reader) {
@@ -878,7 +878,7 @@ namespace protocol.v2 {
 							value = created;
 						}
 
-						reader.AppendExtensionData((IExtensible) value);
+						reader.AppendExtensionData(value);
 						continue;
 					}
 				}
@@ -913,7 +913,7 @@ namespace protocol.v2 {
 			job = value.job;
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(job, writer);
-			ProtoWriter.AppendExtensionData((IExtensible) value, writer);
+			ProtoWriter.AppendExtensionData(value, writer);
 		}
 
 		/// <summary>
@@ -985,7 +985,7 @@ namespace protocol.v2 {
 							value = created;
 						}
 
-						reader.AppendExtensionData((IExtensible) value);
+						reader.AppendExtensionData(value);
 						continue;
 					}
 				}

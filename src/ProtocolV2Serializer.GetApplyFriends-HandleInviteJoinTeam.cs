@@ -9,7 +9,7 @@ namespace protocol.v2 {
             // Only the exact type is accepted. This writer emits only the fields declared on
             // GetApplyFriendsAnswer, so a subclass would lose any members it adds; it throws
             // instead of writing a partial message.
-            if ((((object)(value.GetType())) != typeof(GetApplyFriendsAnswer))) {
+            if ((value.GetType() != typeof(GetApplyFriendsAnswer))) {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GetApplyFriendsAnswer), value.GetType());
             }
             List<FriendData> friends = value.friends;
@@ -95,7 +95,7 @@ namespace protocol.v2 {
         }
         
         private static void Write(GetApplyFriendsRequest value, ProtoBuf.ProtoWriter writer) {
-            if ((((object)(value.GetType())) != typeof(GetApplyFriendsRequest))) {
+            if ((value.GetType() != typeof(GetApplyFriendsRequest))) {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GetApplyFriendsRequest), value.GetType());
             }
             // GetApplyFriendsRequest declares no fields. Anything written here comes only from
@@ -124,7 +124,7 @@ namespace protocol.v2 {
         }
         
         private static void Write(GetFriendDataAnswer value, ProtoBuf.ProtoWriter writer) {
-            if ((((object)(value.GetType())) != typeof(GetFriendDataAnswer))) {
+            if ((value.GetType() != typeof(GetFriendDataAnswer))) {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GetFriendDataAnswer), value.GetType());
             }
             FriendInfoData fdata = value.fdata;
@@ -181,7 +181,7 @@ namespace protocol.v2 {
         }
         
         private static void Write(GetFriendDataRequest value, ProtoBuf.ProtoWriter writer) {
-            if ((((object)(value.GetType())) != typeof(GetFriendDataRequest))) {
+            if ((value.GetType() != typeof(GetFriendDataRequest))) {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GetFriendDataRequest), value.GetType());
             }
             int id = value.id;
@@ -228,7 +228,7 @@ namespace protocol.v2 {
         }
         
         private static void Write(GetFriendsAnswer value, ProtoBuf.ProtoWriter writer) {
-            if ((((object)(value.GetType())) != typeof(GetFriendsAnswer))) {
+            if ((value.GetType() != typeof(GetFriendsAnswer))) {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GetFriendsAnswer), value.GetType());
             }
             List<FriendData> friends = value.friends;
@@ -290,7 +290,7 @@ namespace protocol.v2 {
         }
         
         private static void Write(GetFriendsRequest value, ProtoBuf.ProtoWriter writer) {
-            if ((((object)(value.GetType())) != typeof(GetFriendsRequest))) {
+            if ((value.GetType() != typeof(GetFriendsRequest))) {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GetFriendsRequest), value.GetType());
             }
             // GetFriendsRequest carries no declared fields, so its output is only the extension
@@ -317,7 +317,7 @@ namespace protocol.v2 {
         }
         
         private static void Write(GetRoomInfoAnswer value, ProtoBuf.ProtoWriter writer) {
-            if ((((object)(value.GetType())) != typeof(GetRoomInfoAnswer))) {
+            if ((value.GetType() != typeof(GetRoomInfoAnswer))) {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GetRoomInfoAnswer), value.GetType());
             }
             RoomInfo room = value.room;
@@ -371,7 +371,7 @@ namespace protocol.v2 {
         }
         
         private static void Write(GetRoomInfoRequest value, ProtoBuf.ProtoWriter writer) {
-            if ((((object)(value.GetType())) != typeof(GetRoomInfoRequest))) {
+            if ((value.GetType() != typeof(GetRoomInfoRequest))) {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GetRoomInfoRequest), value.GetType());
             }
             // GetRoomInfoRequest has no declared fields; only extension data is written.
@@ -396,7 +396,7 @@ namespace protocol.v2 {
         }
         
         private static void Write(GetRoomRequest value, ProtoBuf.ProtoWriter writer) {
-            if ((((object)(value.GetType())) != typeof(GetRoomRequest))) {
+            if ((value.GetType() != typeof(GetRoomRequest))) {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GetRoomRequest), value.GetType());
             }
             int roomId = value.roomId;
@@ -440,7 +440,7 @@ namespace protocol.v2 {
         }
         
         private static void Write(GetTopAnswer value, ProtoBuf.ProtoWriter writer) {
-            if ((((object)(value.GetType())) != typeof(GetTopAnswer))) {
+            if ((value.GetType() != typeof(GetTopAnswer))) {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GetTopAnswer), value.GetType());
             }
             int type = value.type;
@@ -517,7 +517,7 @@ namespace protocol.v2 {
         }
         
         private static void Write(GetTopRequest value, ProtoBuf.ProtoWriter writer) {
-            if ((((object)(value.GetType())) != typeof(GetTopRequest))) {
+            if ((value.GetType() != typeof(GetTopRequest))) {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GetTopRequest), value.GetType());
             }
             int type = value.type;
@@ -560,7 +560,7 @@ namespace protocol.v2 {
         }
         
         private static void Write(HandleAddFriendAnswer value, ProtoBuf.ProtoWriter writer) {
-            if ((((object)(value.GetType())) != typeof(HandleAddFriendAnswer))) {
+            if ((value.GetType() != typeof(HandleAddFriendAnswer))) {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(HandleAddFriendAnswer), value.GetType());
             }
             int state = value.state;
@@ -627,7 +627,7 @@ namespace protocol.v2 {
         }
         
         private static void Write(HandleAddFriendNotify value, ProtoBuf.ProtoWriter writer) {
-            if ((((object)(value.GetType())) != typeof(HandleAddFriendNotify))) {
+            if ((value.GetType() != typeof(HandleAddFriendNotify))) {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(HandleAddFriendNotify), value.GetType());
             }
             FriendData fdata = value.fdata;
@@ -695,7 +695,7 @@ namespace protocol.v2 {
         }
         
         private static void Write(HandleAddFriendRequest value, ProtoBuf.ProtoWriter writer) {
-            if ((((object)(value.GetType())) != typeof(HandleAddFriendRequest))) {
+            if ((value.GetType() != typeof(HandleAddFriendRequest))) {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(HandleAddFriendRequest), value.GetType());
             }
             int uid = value.uid;
@@ -753,7 +753,7 @@ namespace protocol.v2 {
         }
         
         private static void Write(HandleInviteJoinTeamNotify value, ProtoBuf.ProtoWriter writer) {
-            if ((((object)(value.GetType())) != typeof(HandleInviteJoinTeamNotify))) {
+            if ((value.GetType() != typeof(HandleInviteJoinTeamNotify))) {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(HandleInviteJoinTeamNotify), value.GetType());
             }
             int iUid = value.iUid;
@@ -824,7 +824,7 @@ namespace protocol.v2 {
         }
         
         private static void Write(HandleInviteJoinTeamRequest value, ProtoBuf.ProtoWriter writer) {
-            if ((((object)(value.GetType())) != typeof(HandleInviteJoinTeamRequest))) {
+            if ((value.GetType() != typeof(HandleInviteJoinTeamRequest))) {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(HandleInviteJoinTeamRequest), value.GetType());
             }
             int teamId = value.teamId;

@@ -345,9 +345,9 @@ namespace protocol.v2
 		{
 			// Only the exact type is accepted. A subclass instance throws instead of being written
 			// with its base-type fields.
-			if (((object)instance).GetType() != typeof(RoomGameInfo))
+			if (instance.GetType() != typeof(RoomGameInfo))
 			{
-				TypeModel.ThrowUnexpectedSubtype(typeof(RoomGameInfo), ((object)instance).GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(RoomGameInfo), instance.GetType());
 			}
 			List<IntIntME> sitState = instance.sitState;
 			if (sitState != null)
@@ -525,9 +525,9 @@ namespace protocol.v2
 		}
 		private static void Write(RoomInfo instance, ProtoWriter dest)
 		{
-			if (((object)instance).GetType() != typeof(RoomInfo))
+			if (instance.GetType() != typeof(RoomInfo))
 			{
-				TypeModel.ThrowUnexpectedSubtype(typeof(RoomInfo), ((object)instance).GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(RoomInfo), instance.GetType());
 			}
 			BaseRoomInfo baseInfo = instance.baseInfo;
 			if (baseInfo != null)
@@ -697,9 +697,9 @@ namespace protocol.v2
 		}
 		private static void Write(ServerInfo instance, ProtoWriter dest)
 		{
-			if (((object)instance).GetType() != typeof(ServerInfo))
+			if (instance.GetType() != typeof(ServerInfo))
 			{
-				TypeModel.ThrowUnexpectedSubtype(typeof(ServerInfo), ((object)instance).GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(ServerInfo), instance.GetType());
 			}
 			// Null strings are skipped. An empty string is still written, with zero length.
 			string serverId = instance.serverId;
@@ -850,9 +850,9 @@ namespace protocol.v2
 		}
 		private static void Write(ServerListAnswer instance, ProtoWriter dest)
 		{
-			if (((object)instance).GetType() != typeof(ServerListAnswer))
+			if (instance.GetType() != typeof(ServerListAnswer))
 			{
-				TypeModel.ThrowUnexpectedSubtype(typeof(ServerListAnswer), ((object)instance).GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(ServerListAnswer), instance.GetType());
 			}
 			List<ServerInfo> serverList = instance.serverList;
 			if (serverList != null)
@@ -919,9 +919,9 @@ namespace protocol.v2
 		}
 		private static void Write(ServerNominateAnswer instance, ProtoWriter dest)
 		{
-			if (((object)instance).GetType() != typeof(ServerNominateAnswer))
+			if (instance.GetType() != typeof(ServerNominateAnswer))
 			{
-				TypeModel.ThrowUnexpectedSubtype(typeof(ServerNominateAnswer), ((object)instance).GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(ServerNominateAnswer), instance.GetType());
 			}
 			ServerInfo server = instance.server;
 			if (server != null)
@@ -979,9 +979,9 @@ namespace protocol.v2
 		}
 		private static void Write(SkillTriggerData instance, ProtoWriter dest)
 		{
-			if (((object)instance).GetType() != typeof(SkillTriggerData))
+			if (instance.GetType() != typeof(SkillTriggerData))
 			{
-				TypeModel.ThrowUnexpectedSubtype(typeof(SkillTriggerData), ((object)instance).GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(SkillTriggerData), instance.GetType());
 			}
 			List<int> deadUser = instance.deadUser;
 			if (deadUser != null)
@@ -1081,9 +1081,9 @@ namespace protocol.v2
 		}
 		private static void Write(StandNotify instance, ProtoWriter dest)
 		{
-			if (((object)instance).GetType() != typeof(StandNotify))
+			if (instance.GetType() != typeof(StandNotify))
 			{
-				TypeModel.ThrowUnexpectedSubtype(typeof(StandNotify), ((object)instance).GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(StandNotify), instance.GetType());
 			}
 			List<IntIntME> standList = instance.standList;
 			if (standList != null)
