@@ -132,8 +132,7 @@ namespace protocol.v2
 				// The property is read once into a local, and that local is both tested and
 				// written. A zero uid is omitted entirely, so the reader sees no field 1 and
 				// leaves uid as the fresh object has it.
-				bool flag = (num = obj.uid) != 0;
-				if (flag)
+				if ((num = obj.uid) != 0)
 				{
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 					global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
@@ -192,23 +191,19 @@ namespace protocol.v2
 				// A null name writes nothing, but an empty string is written as a zero-length
 				// field 1. On read, the two cases differ: the first leaves name unset and the
 				// second sets it to the empty string.
-				bool flag = (name = obj.name) != null;
-				if (flag)
+				if ((name = obj.name) != null)
 				{
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
 					global::ProtoBuf.ProtoWriter.WriteString(name, dest);
 				}
-				int num;
 				// sex and age are written even when they are zero, unlike uid in CreateRoleAnswer.
 				// Each costs one header byte plus at least one value byte.
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-				global::ProtoBuf.ProtoWriter.WriteInt32(num = obj.sex, dest);
-				int num2;
+				global::ProtoBuf.ProtoWriter.WriteInt32(obj.sex, dest);
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-				global::ProtoBuf.ProtoWriter.WriteInt32(num2 = obj.age, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(obj.age, dest);
 				string portrait;
-				bool flag2 = (portrait = obj.portrait) != null;
-				if (flag2)
+				if ((portrait = obj.portrait) != null)
 				{
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
 					global::ProtoBuf.ProtoWriter.WriteString(portrait, dest);
@@ -233,8 +228,7 @@ namespace protocol.v2
 									// The result is assigned only when it is not null, so a field
 									// whose read yields null cannot clear a name that the merge
 									// target already holds.
-									bool flag = (str = source.ReadString()) != null;
-									if (flag)
+									if ((str = source.ReadString()) != null)
 									{
 										obj.name = str;
 									}
@@ -262,8 +256,7 @@ namespace protocol.v2
 							}
 							
 									string str2;
-									bool flag2 = (str2 = source.ReadString()) != null;
-									if (flag2)
+									if ((str2 = source.ReadString()) != null)
 									{
 										obj.portrait = str2;
 									}
@@ -290,11 +283,10 @@ namespace protocol.v2
 				{
 					global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.v2.CreateRoomAnswer), obj.GetType());
 				}
-				int num;
 				// The only field this message knows is number 2. Anything else that arrives, field
 				// 1 included, goes to extension data.
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-				global::ProtoBuf.ProtoWriter.WriteInt32(num = obj.state, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(obj.state, dest);
 				global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 			}
 			
@@ -333,28 +325,23 @@ namespace protocol.v2
 					global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.v2.CreateRoomRequest), obj.GetType());
 				}
 				string name;
-				bool flag = (name = obj.name) != null;
-				if (flag)
+				if ((name = obj.name) != null)
 				{
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
 					global::ProtoBuf.ProtoWriter.WriteString(name, dest);
 				}
-				bool flag2;
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 				// A boolean travels as a varint of 0 or 1 and is always written, so false is sent
 				// explicitly.
-				global::ProtoBuf.ProtoWriter.WriteBoolean(flag2 = obj.isShow, dest);
-				int num;
+				global::ProtoBuf.ProtoWriter.WriteBoolean(obj.isShow, dest);
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-				global::ProtoBuf.ProtoWriter.WriteInt32(num = obj.roomType, dest);
-				int num2;
+				global::ProtoBuf.ProtoWriter.WriteInt32(obj.roomType, dest);
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-				global::ProtoBuf.ProtoWriter.WriteInt32(num2 = obj.speakTime, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(obj.speakTime, dest);
 				global::System.Collections.Generic.List<int> jobs;
 				// jobs is written unpacked, with one field-5 header before every element. Null and
 				// empty lists both write nothing, so a reader cannot tell them apart.
-				bool flag3 = (jobs = obj.jobs) != null;
-				if (flag3)
+				if ((jobs = obj.jobs) != null)
 				{
 					global::System.Collections.Generic.List<int>.Enumerator enumerator = jobs.GetEnumerator();
 					while (enumerator.MoveNext())
@@ -381,8 +368,7 @@ namespace protocol.v2
 							}
 							
 									string str;
-									bool flag = (str = source.ReadString()) != null;
-									if (flag)
+									if ((str = source.ReadString()) != null)
 									{
 										obj.name = str;
 									}
@@ -473,9 +459,8 @@ namespace protocol.v2
 				{
 					global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.v2.CreateTeamAnswer), obj.GetType());
 				}
-				int num;
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-				global::ProtoBuf.ProtoWriter.WriteInt32(num = obj.teamId, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(obj.teamId, dest);
 				global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 			}
 			
@@ -545,15 +530,13 @@ namespace protocol.v2
 				{
 					global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.v2.DeleteFriendAnswer), obj.GetType());
 				}
-				int num;
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 				// uid and state are always written here, zero included. The other uid messages
 				// differ: some skip zero (CreateRoleAnswer) and some do not (DeleteFriendRequest,
 				// DeleteFriendNotify).
-				global::ProtoBuf.ProtoWriter.WriteInt32(num = obj.uid, dest);
-				int num2;
+				global::ProtoBuf.ProtoWriter.WriteInt32(obj.uid, dest);
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-				global::ProtoBuf.ProtoWriter.WriteInt32(num2 = obj.state, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(obj.state, dest);
 				global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 			}
 			
@@ -602,9 +585,8 @@ namespace protocol.v2
 				{
 					global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.v2.DeleteFriendNotify), obj.GetType());
 				}
-				int num;
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-				global::ProtoBuf.ProtoWriter.WriteInt32(num = obj.uid, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(obj.uid, dest);
 				global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 			}
 			
@@ -642,9 +624,8 @@ namespace protocol.v2
 				{
 					global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.v2.DeleteFriendRequest), obj.GetType());
 				}
-				int num;
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-				global::ProtoBuf.ProtoWriter.WriteInt32(num = obj.uid, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(obj.uid, dest);
 				global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 			}
 			
@@ -683,8 +664,7 @@ namespace protocol.v2
 					global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.v2.DoClientMacrosNotify), obj.GetType());
 				}
 				global::System.Collections.Generic.List<string> macros;
-				bool flag = (macros = obj.macros) != null;
-				if (flag)
+				if ((macros = obj.macros) != null)
 				{
 					// Each macro is written as its own field-1 entry with a length prefix, in list
 					// order. The reader adds them back in the order they arrive.
@@ -748,13 +728,11 @@ namespace protocol.v2
 				{
 					global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.v2.EndGameNotify), obj.GetType());
 				}
-				int num;
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 				// win is always written, including 0.
-				global::ProtoBuf.ProtoWriter.WriteInt32(num = obj.win, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(obj.win, dest);
 				global::System.Collections.Generic.List<global::protocol.v2.GamePlayer> players;
-				bool flag = (players = obj.players) != null;
-				if (flag)
+				if ((players = obj.players) != null)
 				{
 					global::System.Collections.Generic.List<global::protocol.v2.GamePlayer>.Enumerator enumerator = players.GetEnumerator();
 					while (enumerator.MoveNext())
@@ -776,8 +754,7 @@ namespace protocol.v2
 				// winPlayers is written unpacked, one field-3 header per int, in the same way as
 				// jobs. A null list and an empty list both produce no bytes.
 				global::System.Collections.Generic.List<int> winPlayers;
-				bool flag2 = (winPlayers = obj.winPlayers) != null;
-				if (flag2)
+				if ((winPlayers = obj.winPlayers) != null)
 				{
 					global::System.Collections.Generic.List<int>.Enumerator enumerator2 = winPlayers.GetEnumerator();
 					while (enumerator2.MoveNext())
