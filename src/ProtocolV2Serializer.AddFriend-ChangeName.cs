@@ -100,8 +100,7 @@ namespace protocol.v2 {
             SubItemToken token = ProtoReader.StartSubItem(reader);
             FriendData newV = Read(valOrDef, reader);
             ProtoReader.EndSubItem(token, reader);
-            FriendData merged = newV;
-            if(merged != null) instance.fdata = merged;
+            if(newV != null) instance.fdata = newV;
             break;
           }
         default:
